@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+
+using System.Xml.Serialization;
+
+namespace ET.Core {
+	public static class StringExtensions {
+		public static string GetSha256Hash(this string input)
+		{
+			using (SHA256 shA256 = SHA256.Create())
+			{
+				byte[] computed = shA256.ComputeHash(Encoding.UTF8.GetBytes(input));
+				StringBuilder stringBuilder = new StringBuilder();
+				foreach (byte num in computed)
+					stringBuilder.Append(num.ToString("x2"));
+				return stringBuilder.ToString();
+			}
+		}
+		public static T DeserializeFromXmlString<T>(this string input)
+		{
+			if (input == null)
+				throw new ArgumentNullException(nameof(input));
+			return (T)new XmlSerializer(typeof(T)).Deserialize((TextReader)new StringReader(input));
+		}
+
+		public static T DeserializeFromXmlStringWithSplit<T>(this string input)
+		{
+			if (string.IsNullOrEmpty(input))
+				throw new ArgumentNullException(nameof(input));
+			input = ((IEnumerable<string>)input.Split(new string[1] {
+				"<?"
+			}, StringSplitOptions.None)).FirstOrDefault<string>(x => !string.IsNullOrEmpty(x));
+			return (T)new XmlSerializer(typeof(T)).Deserialize((TextReader)new StringReader("<?" + input));
+		}
+	}
+}
