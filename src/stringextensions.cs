@@ -31,10 +31,11 @@ namespace ET.Core {
 		{
 			if (string.IsNullOrEmpty(input))
 				throw new ArgumentNullException(nameof(input));
+			bool hasDeclaration = input.Contains("<?");
 			input = ((IEnumerable<string>)input.Split(new string[1] {
 				"<?"
-			}, StringSplitOptions.None)).FirstOrDefault<string>(x => !string.IsNullOrEmpty(x));
-			return (T)new XmlSerializer(typeof(T)).Deserialize((TextReader)new StringReader("<?" + input));
+			}, StringSplitOptions.None)).Skip(hasDeclaration ? 1 : 0).FirstOrDefault<string>(x => !string.IsNullOrEmpty(x));
+			return (T)new XmlSerializer(typeof(T)).Deserialize((TextReader)new StringReader((hasDeclaration ? "<?" : "") + input));
 		}
 	}
 }

@@ -18,6 +18,8 @@ public class StringExtensionsTests {
 	public void DeserializeFromXmlStringWithSplit()
 	{
 		Assert.Equal(1, "<?xml version=\"1.0\"?><int>1</int><?xml version=\"1.0\"?><int>2</int>".DeserializeFromXmlStringWithSplit<int>());
+		Assert.Equal(2, "\n<?xml version=\"1.0\"?><int>2</int>".DeserializeFromXmlStringWithSplit<int>());
+		Assert.Equal(3, "<int>3</int>".DeserializeFromXmlStringWithSplit<int>());
 		Assert.Throws<ArgumentNullException>(() => "".DeserializeFromXmlStringWithSplit<int>());
 	}
 }
