@@ -11,12 +11,12 @@ namespace ET.Core {
 	public static class StringExtensions {
 		public static string GetSha256Hash(this string input)
 		{
-			using (SHA256 shA256 = SHA256.Create())
+			using (SHA256 sha256 = SHA256.Create())
 			{
-				byte[] computed = shA256.ComputeHash(Encoding.UTF8.GetBytes(input));
+				byte[] computed = sha256.ComputeHash(Encoding.UTF8.GetBytes(input));
 				StringBuilder stringBuilder = new StringBuilder();
-				foreach (byte num in computed)
-					stringBuilder.Append(num.ToString("x2"));
+				foreach (byte hashByte in computed)
+					stringBuilder.Append(hashByte.ToString("x2"));
 				return stringBuilder.ToString();
 			}
 		}
