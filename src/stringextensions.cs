@@ -24,7 +24,7 @@ namespace ET.Core {
 		{
 			if (input == null)
 				throw new ArgumentNullException(nameof(input));
-			return (T)new XmlSerializer(typeof(T)).Deserialize((TextReader)new StringReader(input));
+			return (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(input));
 		}
 
 		public static T DeserializeFromXmlStringWithSplit<T>(this string input)
@@ -34,8 +34,8 @@ namespace ET.Core {
 			bool hasDeclaration = input.Contains("<?");
 			input = ((IEnumerable<string>)input.Split(new string[1] {
 				"<?"
-			}, StringSplitOptions.None)).Skip(hasDeclaration ? 1 : 0).FirstOrDefault<string>(x => !string.IsNullOrEmpty(x));
-			return (T)new XmlSerializer(typeof(T)).Deserialize((TextReader)new StringReader((hasDeclaration ? "<?" : "") + input));
+			}, StringSplitOptions.None)).Skip(hasDeclaration ? 1 : 0).FirstOrDefault(x => !string.IsNullOrEmpty(x));
+			return (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader((hasDeclaration ? "<?" : "") + input));
 		}
 	}
 }
